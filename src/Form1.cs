@@ -13,6 +13,7 @@ namespace IxleLix
     {
         USpellChecker _spellCheckerNet;
         com.midera.www.dict.PeldatixOnlineDict _mideraDict;
+        object _spellCheckState;
         public Form1()
         {
             InitializeComponent();
@@ -107,7 +108,7 @@ namespace IxleLix
             {
                 // An empty lookup result is not final: the busy indicator stays on, and
                 // GetSuggestionCompleted turns it off when the second request returns.
-                _mideraDict.GetSuggestionAsync(txtKeyword.Text.Trim());
+                _mideraDict.GetSuggestionAsync(webBrowser1.Tag.ToString());
                 return;
             }
             webBrowser1.DocumentText = Helper.GetHTML(e.Result);
@@ -116,6 +117,8 @@ namespace IxleLix
 
         void _spellCheckerNet_USpellCheckCompleted(object sender, USpellCheckCompletedEventArgs e)
         {
+            // Only the reply to the latest check is shown; replies to older checks are dropped.
+            if (e.UserState != _spellCheckState) return;
             buttonSearch.Enabled = true;
             if (e.Error != null)
             {
@@ -204,14 +207,14 @@ namespace IxleLix
             }
             else//imla
             {
-                // The button stays disabled until USpellCheckCompleted enables it again, on error
-                // as well. The Enter key in the keyword box checks Enabled, so it cannot start a
+                // The button stays disabled until the reply to the latest check enables it again, on
+                // error as well. The Enter key in the keyword box checks Enabled, so it cannot start a
                 // second check while one is running.
                 buttonSearch.Enabled = false;
                 string trimedKeyword = txtKeyword.Text.Trim();
                 // The second argument is the hash of the current tick count, which turns the
                 // 64-bit tick count into an int.
-                _spellCheckerNet.USpellCheckAsync(trimedKeyword, DateTime.Now.Ticks.GetHashCode());
+                _spellCheckerNet.USpellCheckAsync(trimedKeyword, _spellCheckState = DateTime.Now.Ticks.GetHashCode());
             }
         }
 
@@ -296,6 +299,7 @@ namespace IxleLix
             // The browser selection is copied to the clipboard and read back, so the user's
             // clipboard content is replaced. If nothing is selected, the text is empty and no
             // search runs.
+            Clipboard.Clear();
             toolStripMenuItemCopy_Click(null, null);
             string text = Clipboard.GetText();
             if (string.IsNullOrEmpty(text)) return;
@@ -446,10 +450,10 @@ namespace IxleLix
         private void txtKeyword_TextChanged(object sender, EventArgs e)
         {
             // On the spell tab, every edit of the keyword sends a check request with the untrimmed
-            // text.
+            // text, with its own state so that checks can overlap.
             if (tabControl1.SelectedTab.Tag.ToString().ToLower() == "spell")
             {
-                _spellCheckerNet.USpellCheckAsync(txtKeyword.Text);
+                _spellCheckerNet.USpellCheckAsync(txtKeyword.Text, _spellCheckState = new object());
             }
         }
     }
