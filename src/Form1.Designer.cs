@@ -26,7 +26,7 @@ namespace IxleLix
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItemZoomIn = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemZoomOut = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemDefult = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemDefault = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItemAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1 = new System.Windows.Forms.TabControl();
@@ -86,7 +86,7 @@ namespace IxleLix
             this.toolStripSeparator1,
             this.toolStripMenuItemZoomIn,
             this.toolStripMenuItemZoomOut,
-            this.toolStripMenuItemDefult,
+            this.toolStripMenuItemDefault,
             this.toolStripSeparator2,
             this.toolStripMenuItemAbout});
             this.contextMenuStripResult.Name = "contextMenuStripResult";
@@ -134,13 +134,13 @@ namespace IxleLix
             this.toolStripMenuItemZoomOut.Text = "كىچىكلىتىش";
             this.toolStripMenuItemZoomOut.Click += new System.EventHandler(this.toolStripMenuItemZooming_Click);
             // 
-            // toolStripMenuItemDefult
+            // toolStripMenuItemDefault
             // 
-            this.toolStripMenuItemDefult.Name = "toolStripMenuItemDefult";
-            this.toolStripMenuItemDefult.Size = new System.Drawing.Size(147, 22);
-            this.toolStripMenuItemDefult.Tag = "default";
-            this.toolStripMenuItemDefult.Text = "كۆڭۈلدىكىسى";
-            this.toolStripMenuItemDefult.Click += new System.EventHandler(this.toolStripMenuItemZooming_Click);
+            this.toolStripMenuItemDefault.Name = "toolStripMenuItemDefault";
+            this.toolStripMenuItemDefault.Size = new System.Drawing.Size(147, 22);
+            this.toolStripMenuItemDefault.Tag = "default";
+            this.toolStripMenuItemDefault.Text = "كۆڭۈلدىكىسى";
+            this.toolStripMenuItemDefault.Click += new System.EventHandler(this.toolStripMenuItemZooming_Click);
             // 
             // toolStripSeparator2
             // 
@@ -510,7 +510,7 @@ namespace IxleLix
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemZoomOut;
         private System.Windows.Forms.Button buttonPin;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDefult;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDefault;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemAbout;
         private System.Windows.Forms.TabPage tabPageSetting;

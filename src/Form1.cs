@@ -194,16 +194,16 @@ namespace IxleLix
                 // Punctuation is stripped only from the ends, covering the Uyghur, ASCII and
                 // full-width forms. For example, "كىتاب؟" becomes "كىتاب", but inner punctuation
                 // is kept.
-                string trimedKeyword = keyword.Trim(new char[] { '،', '؛', '؟', ',', ';', '?', '，', '；', '？' });
+                string trimmedKeyword = keyword.Trim(new char[] { '،', '؛', '؟', ',', ';', '?', '，', '；', '？' });
                 // The tag keeps the last dictionary keyword so the zoom items can run the same
                 // search again.
-                webBrowser1.Tag = trimedKeyword;
+                webBrowser1.Tag = trimmedKeyword;
                 // The page is cleared before the empty check, so a keyword made only of
                 // punctuation leaves a blank result instead of the old one.
                 webBrowser1.DocumentText = string.Empty;
-                if (string.IsNullOrEmpty(trimedKeyword)) return;
+                if (string.IsNullOrEmpty(trimmedKeyword)) return;
                 ShowBusy(true);
-                _mideraDict.SearchToDivAsync(trimedKeyword);
+                _mideraDict.SearchToDivAsync(trimmedKeyword);
             }
             else//imla
             {
@@ -211,10 +211,10 @@ namespace IxleLix
                 // error as well. The Enter key in the keyword box checks Enabled, so it cannot start a
                 // second check while one is running.
                 buttonSearch.Enabled = false;
-                string trimedKeyword = txtKeyword.Text.Trim();
+                string trimmedKeyword = txtKeyword.Text.Trim();
                 // The second argument is the hash of the current tick count, which turns the
                 // 64-bit tick count into an int.
-                _spellCheckerNet.USpellCheckAsync(trimedKeyword, _spellCheckState = DateTime.Now.Ticks.GetHashCode());
+                _spellCheckerNet.USpellCheckAsync(trimmedKeyword, _spellCheckState = DateTime.Now.Ticks.GetHashCode());
             }
         }
 
@@ -242,35 +242,35 @@ namespace IxleLix
             {
                 // Up and Down scroll the result page by 5 pixels instead of moving the caret in
                 // the single-line box.
-                scrollBrowsser(ScrollDirection.Down, 5);
+                scrollBrowser(ScrollDirection.Down, 5);
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.Up)
             {
-                scrollBrowsser(ScrollDirection.Up, 5);
+                scrollBrowser(ScrollDirection.Up, 5);
                 e.Handled = true;
             }
         }
 
-        private void scrollBrowsser(ScrollDirection direction, int degreee)
+        private void scrollBrowser(ScrollDirection direction, int pixels)
         {
             // There is no document until the first page is loaded, so scrolling does nothing then.
             if (webBrowser1.Document == null) return;
             if (direction == ScrollDirection.Up)
             {
-                webBrowser1.Document.Body.ScrollTop = webBrowser1.Document.Body.ScrollTop - degreee;
+                webBrowser1.Document.Body.ScrollTop = webBrowser1.Document.Body.ScrollTop - pixels;
             }
             else if (direction == ScrollDirection.Down)
             {
-                webBrowser1.Document.Body.ScrollTop = webBrowser1.Document.Body.ScrollTop + degreee;
+                webBrowser1.Document.Body.ScrollTop = webBrowser1.Document.Body.ScrollTop + pixels;
             }
             else if (direction == ScrollDirection.Right)
             {
-                webBrowser1.Document.Body.ScrollLeft = webBrowser1.Document.Body.ScrollLeft - degreee;
+                webBrowser1.Document.Body.ScrollLeft = webBrowser1.Document.Body.ScrollLeft - pixels;
             }
             else if (direction == ScrollDirection.Left)
             {
-                webBrowser1.Document.Body.ScrollLeft = webBrowser1.Document.Body.ScrollLeft + degreee;
+                webBrowser1.Document.Body.ScrollLeft = webBrowser1.Document.Body.ScrollLeft + pixels;
             }
         }
 
@@ -438,7 +438,7 @@ namespace IxleLix
         {
             // This runs on a worker thread, so it touches no controls; the result reaches the UI
             // only through e.Result.
-            UpdateResult updated = Helper.UpadateAvailable();
+            UpdateResult updated = Helper.UpdateAvailable();
             e.Result = updated;
         }
 

@@ -146,7 +146,7 @@ namespace IxleLix.Tests
                 Window.Get<ToolStripMenuItem>(form, "toolStripMenuItemZoomOut").PerformClick();
                 Window.Get<ToolStripMenuItem>(form, "toolStripMenuItemZoomOut").PerformClick();
                 Assert.AreEqual(9, globalSetting.Default.ResultFontSize);
-                Window.Get<ToolStripMenuItem>(form, "toolStripMenuItemDefult").PerformClick();
+                Window.Get<ToolStripMenuItem>(form, "toolStripMenuItemDefault").PerformClick();
                 globalSetting.Default.Reload();
                 Assert.AreEqual(10, globalSetting.Default.ResultFontSize);
             }

@@ -13,7 +13,7 @@ namespace IxleLix.Tests
             globalSetting.Default["UpdateUrl"] = address;
             try
             {
-                return Helper.UpadateAvailable();
+                return Helper.UpdateAvailable();
             }
             finally
             {
@@ -24,7 +24,7 @@ namespace IxleLix.Tests
         [Test]
         public void UpdateCheckComparesThePublishedVersion()
         {
-            UpdateResult same = Helper.UpadateAvailable();
+            UpdateResult same = Helper.UpdateAvailable();
             Assert.IsFalse(same.Available);
             Assert.IsNull(same.Error);
 

@@ -31,7 +31,7 @@ namespace IxleLix.Utils
         /// This downloads the latest published version number and compares it with this
         /// assembly's version. A failed download or an unreadable number gives Error.
         /// </summary>
-        internal static UpdateResult UpadateAvailable()
+        internal static UpdateResult UpdateAvailable()
         {
             UpdateResult result = new UpdateResult();
             try
