@@ -75,7 +75,7 @@ namespace IxleLix
             string[] res = e.Result;
             if (res == null || res.Length == 0)
             {
-                webBrowser1.DocumentText = "<div dir='rtl' style='width:95%' ><span style='color:red; font-family:Alkatip tor'>تېپىلمىدى!</span><div>"; ;
+                webBrowser1.DocumentText = "<div dir='rtl' style='width:95%' ><span style='color:red; font-family:Alkatip tor'>تېپىلمىدى!</span><div>";
             }
             else
             {
@@ -152,11 +152,9 @@ namespace IxleLix
         private void btnPaste_Click(object sender, EventArgs e)
         {
             // If reading the clipboard throws, the keyword box is emptied instead.
-            string clipText = string.Empty;
             try
             {
-                clipText = Clipboard.GetText();
-                this.txtKeyword.Text = clipText;
+                this.txtKeyword.Text = Clipboard.GetText();
             }
             catch
             {
@@ -438,8 +436,7 @@ namespace IxleLix
         {
             // This runs on a worker thread, so it touches no controls; the result reaches the UI
             // only through e.Result.
-            UpdateResult updated = Helper.UpdateAvailable();
-            e.Result = updated;
+            e.Result = Helper.UpdateAvailable();
         }
 
         private void linkLabelAbout_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -52,10 +52,10 @@ namespace IxleLix.Utils
         /// Each table is indexed by the typed character's code and holds 256 slots, the size of the
         /// 0x0600-0x06FF block; only keys below 256 can be mapped.
         /// </summary>
-        private char[] key_map_uy = new char[(int)(BMAX - BPAD) + 1];
-        private char[] key_map_kz = new char[(int)(BMAX - BPAD) + 1];
-        private char[] key_map_kr = new char[(int)(BMAX - BPAD) + 1];
-        private char[] rev_key_map = new char[(int)(BMAX - BPAD) + 1];
+        private char[] key_map_uy = new char[BMAX - BPAD + 1];
+        private char[] key_map_kz = new char[BMAX - BPAD + 1];
+        private char[] key_map_kr = new char[BMAX - BPAD + 1];
+        private char[] rev_key_map = new char[BMAX - BPAD + 1];
 
         /// <summary>
         /// Every mapping table is filled here, so SetCulture can be called right after
